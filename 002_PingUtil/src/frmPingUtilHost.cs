@@ -29,7 +29,7 @@ namespace PingUtil
       chkErrorThreshold.Enabled = AllowEdit;
       chkErrorThreshold.Checked = EnableThreshold;
       txtThreshold.Text = Threshold;
-      txtThreshold.Enabled = AllowEdit;
+      txtThreshold.Enabled = false;
       if (EnableThreshold == true && AllowEdit == true)txtThreshold.Enabled = true;
       chkPingOutput.Checked = ShowPingOutput;
       chkPingOutput.Enabled = AllowEdit;
@@ -44,9 +44,10 @@ namespace PingUtil
       cboLoggingMethod.SelectedIndex = 0;
       txtChangeMethod.Text = "PingUtil";
       // The designer starts this box checked, so passing false fires chkInfinte_CheckedChanged and
-      // enables txtNumPings.
+      // enables txtNumPings; a read-only view disables it again.
       chkInfinte.Checked = Infinte;
       chkInfinte.Enabled = AllowEdit;
+      if (AllowEdit == false) txtNumPings.Enabled = false;
       txtNumPings.Text = NumPings.ToString();
       txtStoreNumPings.Text = StoreNumPings.ToString();
       txtStoreNumPings.Enabled = AllowEdit;
@@ -68,24 +69,23 @@ namespace PingUtil
       // Every failed check adds to the count, so the user sees all messages from one click.
       int VarError = 0;
 
-      // These fields must hold integers, since Convert.ToInt32 throws on empty or non-numeric text
-      // instead of showing a message.
-      if (Convert.ToInt32(txtTimeout.Text) <= 0)
+      // These fields must hold integers; ToNumber makes empty or non-numeric text 0, so it shows the message.
+      if (ToNumber(txtTimeout.Text) <= 0)
       {
         MessageBox.Show("Timeout must be a number greater than 0");
         VarError++;
       }
-      if (Convert.ToInt32(txtSize.Text) <= 0)
+      if (ToNumber(txtSize.Text) <= 0)
       {
         MessageBox.Show("Datagram Size must be a number greater than 0");
         VarError++;
       }
-      if (Convert.ToInt32(txtInterval.Text) <= 0)
+      if (ToNumber(txtInterval.Text) <= 0)
       {
         MessageBox.Show("Interval must be a number greater than 0");
         VarError++;
       }
-      if (Convert.ToInt32(txtTTL.Text) <= 0)
+      if (ToNumber(txtTTL.Text) <= 0)
       {
         MessageBox.Show("TTL must be a number greater than 0");
         VarError++;
@@ -96,7 +96,7 @@ namespace PingUtil
         VarError++;
       }
       // With Don't Fragment set, sizes from 1 to 1392 are accepted.
-      if (chkDF.Checked == true && Convert.ToInt32(txtSize.Text) > 1392)
+      if (chkDF.Checked == true && ToNumber(txtSize.Text) > 1392)
       {
         MessageBox.Show("Size must be less than 1393 when Don't Fragment is set","Information");
         VarError++;
@@ -106,7 +106,7 @@ namespace PingUtil
         MessageBox.Show("You have enabled the error threshold, please specify the number of errors for the threshold");
         VarError++;
       }
-      else if (chkErrorThreshold.Checked == true && Convert.ToInt32(txtThreshold.Text) <= 0)
+      else if (chkErrorThreshold.Checked == true && ToNumber(txtThreshold.Text) <= 0)
       {
         MessageBox.Show("Threshold must be greater than 0");
         VarError++;
@@ -116,24 +116,25 @@ namespace PingUtil
         MessageBox.Show("You have enabled the sweep range size, please specify the end range size");
           VarError++;
       }
-      else if (chkSweepRange.Checked == true && Convert.ToInt32(txtSweepRange.Text) <= 0)
+      else if (chkSweepRange.Checked == true && ToNumber(txtSweepRange.Text) <= 0)
         {
           MessageBox.Show("Sweep range must be greater than 0");
         VarError ++;
-        if (chkDF.Enabled == true && Convert.ToInt32(txtSize.Text) > 1392)
+      }
+      else if (chkSweepRange.Checked == true && chkDF.Checked == true && ToNumber(txtSweepRange.Text) > 1392)
         {
           MessageBox.Show("Sweep range must be less than 1393 when Don't Fragment is set","Information");
-        }
+          VarError++;
       }
-      // This check uses 16-bit conversion, so values above 32767 throw. An end equal to the size
-      // passes; size 100 with end 50 fails.
-      if (chkSweepRange.Checked == true && Convert.ToInt16(txtSize.Text) > Convert.ToInt16(txtSweepRange.Text))
+      // An end equal to the size passes; size 100 with end 50 fails.
+      if (chkSweepRange.Checked == true && ToNumber(txtSize.Text) > ToNumber(txtSweepRange.Text))
       {
         VarError++;
         MessageBox.Show("The sweep range must be greater than the size");
       }
       // A ping count is only required when pings are not infinite.
-      if (chkInfinte.Checked == false && Convert.ToDouble(txtNumPings.Text) <= 0)
+      double NumPings;
+      if (chkInfinte.Checked == false && (double.TryParse(txtNumPings.Text, out NumPings) == false || NumPings <= 0))
       {
         VarError ++;
         MessageBox.Show("The number of pings must be greater than 0");
@@ -142,6 +143,14 @@ namespace PingUtil
       if (VarError == 0) { this.DialogResult = DialogResult.OK; };
       }
       else { this.DialogResult = DialogResult.OK; }
+    }
+
+    // Text that is not an integer counts as 0
+    private static int ToNumber(string Text)
+    {
+      int Number;
+      int.TryParse(Text, out Number);
+      return Number;
     }
 
     //This method enabled the threshold textbox if enable threshold is checked

@@ -55,9 +55,8 @@ namespace PingUtil.Tests
       DialogResult result = DialogResult.None;
       messages = WhileShown(() => form.ShowDialog(), host =>
       {
-        host.AcceptButton.PerformClick();
-        result = host.DialogResult;
-        host.Close();
+        try { host.AcceptButton.PerformClick(); result = host.DialogResult; }
+        finally { host.Close(); }
       });
       return result;
     }
@@ -86,6 +85,8 @@ namespace PingUtil.Tests
     [InlineData("", "64", false, "", "Please enter a host")]
     [InlineData("198.18.0.2", "1393", false, "", "Size must be less than 1393 when Don't Fragment is set")]
     [InlineData("198.18.0.2", "64", true, "63", "The sweep range must be greater than the size")]
+    [InlineData("198.18.0.2", "64", true, "1393", "Sweep range must be less than 1393 when Don't Fragment is set")]
+    [InlineData("198.18.0.2", "", false, "", "Datagram Size must be a number greater than 0")]
     public void AddWithAMistakeStaysOpenWithItsMessage(string Host, string Size, bool Sweep, string SweepEnd, string message)
     {
       frmPingUtilHost form = Dialog(true);
