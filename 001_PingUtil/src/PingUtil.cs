@@ -39,7 +39,10 @@ namespace PingUtil
 			long roundtrip = 0;
 			EndPoint EP = new IPEndPoint(Host, 0);
 
-			// A new socket is opened on every call because the finally block closes it.
+			// A new socket is opened on every call because the finally block closes it; one left open
+			// (the initializer's, or one whose setup threw) is closed first.
+			if (ClientSocket != null)
+				ClientSocket.Close();
 			ClientSocket = new Socket(AddressFamily.InterNetwork, SocketType.Raw, ProtocolType.Icmp);
 			ClientSocket.Connect(EP);
 			{
@@ -49,8 +52,8 @@ namespace PingUtil
 				byte[] packet = IcmpUtil.EchoRequest(DatagramSize);
 				HasTimedOut = false;
 
-				// Timer that handles the receive timeout
-				Timer T = new Timer(PingTimedOut, null, timeout, Timeout.Infinite);
+				// Timer that handles the receive timeout; it is handed this call's socket
+				Timer T = new Timer(PingTimedOut, ClientSocket, timeout, Timeout.Infinite);
 				try
 				{
 					ClientSocket.ReceiveTimeout = timeout;
@@ -75,7 +78,8 @@ namespace PingUtil
 				catch (Exception e)
 				{
 					Console.WriteLine(e.Message);
-					if (HasTimedOut)
+					// The socket's own receive timeout may expire before the timer fires.
+					if (HasTimedOut || (e is SocketException && ((SocketException)e).SocketErrorCode == SocketError.TimedOut))
 						return -1;
 					throw e;
 				}
@@ -95,14 +99,14 @@ namespace PingUtil
 
 
 		// Handle Time out
-		[SuppressMessage("Microsoft.Usage", "CA1801:ReviewUnusedParameters", MessageId = "state")]
 		protected void PingTimedOut(Object state)
 		{
 			// The timer callback runs on a pool thread; closing the socket makes the blocked
-			// receive throw, and the flag lets the catch return -1.
-			HasTimedOut = true;
-			if (ClientSocket != null)
-				ClientSocket.Close();
+			// receive throw, and the flag lets the catch return -1. state is the socket of the
+			// call that started the timer, so a late callback leaves a newer call alone.
+			if (state == ClientSocket)
+				HasTimedOut = true;
+			((Socket)state).Close();
 		}
 	}
 }
