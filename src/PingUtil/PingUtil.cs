@@ -62,9 +62,8 @@ namespace PingUtil
 						throw new SocketException();
 
 					byte[] ReceiveBuffer = new Byte[packet.Length + 20]; // datagram + room for IPhdr
-					// This peek leaves the datagram queued, so the next ReceiveFrom still reads
-					// it; its count is not used.
-					int bytesRead = ClientSocket.ReceiveFrom(ReceiveBuffer, SocketFlags.Peek, ref EP);
+					// This peek leaves the datagram queued, so the next ReceiveFrom still reads it.
+					ClientSocket.ReceiveFrom(ReceiveBuffer, SocketFlags.Peek, ref EP);
 
 					if (ClientSocket.ReceiveFrom(ReceiveBuffer, ref EP) <= 0)
 						throw new SocketException();
@@ -72,8 +71,8 @@ namespace PingUtil
 					roundtrip = Watch.Peek();
 					// Offset 20 assumes an IPv4 header with no options, so byte 20 is the ICMP
 					// type; 0 is an echo reply, and any other type is returned negated.
-					if (ReceiveBuffer[20] != Convert.ToByte(0)) // ICMP header
-						roundtrip = Convert.ToInt32(ReceiveBuffer[20] * -1);
+					if (ReceiveBuffer[20] != 0) // ICMP header
+						roundtrip = ReceiveBuffer[20] * -1;
 				}
 				catch (Exception e)
 				{
